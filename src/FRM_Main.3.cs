@@ -37,104 +37,10 @@ namespace EvmeVio
 
         #region テキストボックス定義
 
-        private TextBox TXT_ChgCmdName6;
-        private TextBox TXT_ChgCmdName5;
-        private TextBox TXT_ChgCmdName4;
-        private TextBox TXT_ChgCmdName3;
-        private TextBox TXT_ChgCmdName2;
-        private TextBox TXT_ChgCmdName1;
-        private TextBox TXT_MakerCode;
-        private TextBox TXT_MuteRetry;
-        private TextBox TXT_DelayTime5;
-        private ComboBox CMB_OutMuteOff;
-        private ComboBox CMB_OutMute;
-        private TextBox TXT_RetryTime;
-        private TextBox TXT_DelayTime4;
-        private TextBox TXT_ChangeRetry;
-        private TextBox TXT_PwrOffRetry;
-        private TextBox TXT_PwrOnRetry;
 
-        private ComboBox CMB_SendBeginEnd;
-        private ComboBox CMB_OutErrorCheck;
 
-        private TextBox TXT_InputChangTime;
-        private TextBox TXT_CoolingTime;
-        private TextBox TXT_DelayTime3;
-        private TextBox TXT_DelayTime2;
-        private TextBox TXT_DelayTime1;
 
-        private ComboBox CMB_OutParity;
-        private ComboBox CMB_OutStopbit;
-        private ComboBox CMB_OutDatabit;
-        private ComboBox CMB_OutBaudRate;
-        private TextBox TXT_ModelName;
-        private TextBox TXT_ModelCode;
-        private ComboBox CMB_PjNum;
-        private Label LBL_Scr;
-        private Label LBL_Tra;
-        private Label LBL_Scr2;
 
-        private TextBox TXT_Keep_alive;
-        private TextBox TXT_Tcp_rt_tmo_rs;
-        private TextBox TXT_Connect_Timeout;
-        private TextBox TXT_Gate_way_0;
-        private TextBox TXT_Subnet_0;
-        private TextBox TXT_Remote_port_0;
-        private TextBox TXT_Remote_ip_0_0;
-        private TextBox TXT_Local_port_0;
-        private TextBox TXT_Local_ip_0;
-        private TextBox TXT_Mac_address_0;
-        private TextBox TXT_Local_port_5;
-        private TextBox TXT_Local_port_4;
-        private TextBox TXT_Local_port_3;
-        private TextBox TXT_Local_port_2;
-        private TextBox TXT_Local_port_1;
-        private TextBox TXT_Remote_port_5;
-        private TextBox TXT_Remote_port_4;
-        private TextBox TXT_Remote_port_3;
-        private TextBox TXT_Remote_port_2;
-        private TextBox TXT_Remote_port_1;
-        private TextBox TXT_Remote_ip_5_0;
-        private TextBox TXT_Remote_ip_4_0;
-        private TextBox TXT_Remote_ip_3_0;
-        private TextBox TXT_Remote_ip_2_0;
-        private TextBox TXT_Remote_ip_1_0;
-        private TextBox TXT_Keep_alive_retry_tim;
-        private TextBox TXT_Keep_alive_retry;
-        private TextBox TXT_Mac_address_5;
-        private TextBox TXT_Mac_address_4;
-        private TextBox TXT_Mac_address_3;
-        private TextBox TXT_Mac_address_2;
-        private TextBox TXT_Mac_address_1;
-        private TextBox TXT_Local_ip_3;
-        private TextBox TXT_Local_ip_2;
-        private TextBox TXT_Local_ip_1;
-        private TextBox TXT_Remote_ip_5_3;
-        private TextBox TXT_Remote_ip_5_2;
-        private TextBox TXT_Remote_ip_5_1;
-        private TextBox TXT_Remote_ip_4_3;
-        private TextBox TXT_Remote_ip_4_2;
-        private TextBox TXT_Remote_ip_4_1;
-        private TextBox TXT_Remote_ip_3_3;
-        private TextBox TXT_Remote_ip_3_2;
-        private TextBox TXT_Remote_ip_3_1;
-        private TextBox TXT_Remote_ip_2_3;
-        private TextBox TXT_Remote_ip_2_2;
-        private TextBox TXT_Remote_ip_2_1;
-        private TextBox TXT_Remote_ip_1_3;
-        private TextBox TXT_Remote_ip_1_2;
-        private TextBox TXT_Remote_ip_1_1;
-        private TextBox TXT_Remote_ip_0_3;
-        private TextBox TXT_Remote_ip_0_2;
-        private TextBox TXT_Remote_ip_0_1;
-        private TextBox TXT_Gate_way_3;
-        private TextBox TXT_Gate_way_2;
-        private TextBox TXT_Gate_way_1;
-        private TextBox TXT_Subnet_3;
-        private TextBox TXT_Subnet_2;
-        private TextBox TXT_Subnet_1;
-        public TextBox TXT_CheckCode;
-        private TextBox TXT_PJLink_pass;
         #endregion
 
         //リンクコードから設定値をセット

@@ -1,0 +1,9 @@
+namespace EvmeVio
+{
+    partial class FRM_Main
+    {
+        private void InitializeComponentPart4()
+        {
+        }
+    }
+}
