@@ -72,6 +72,19 @@ public class App : IDisposable
         Main.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty })));
     }
 
+    /// <summary>A click on a menu item.</summary>
+    public void Menu(string item)
+    {
+        ToolStripMenuItem m = Get<ToolStripMenuItem>(item);
+        Main.BeginInvoke((Action)(() => m.PerformClick()));
+    }
+
+    /// <summary>Waits for an open window with this title.</summary>
+    public static Form Window(string title)
+    {
+        return Wait(() => Forms().FirstOrDefault(f => f.Text == title && f.Visible), title);
+    }
+
     public void SelectTab(string page)
     {
         Ui(() => { TabPage p = Get<TabPage>(page); ((TabControl)p.Parent).SelectedTab = p; });
