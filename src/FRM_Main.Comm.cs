@@ -156,7 +156,10 @@ namespace EvmeVio
                     }
                     break;
                 case "BTN_Set_Rcv":
+                    sCmd = "NAME?\r";
+                    break;
                 case "BTN_Set_Send":
+                    SetTextData();
                     sCmd = "NAME?\r";
                     break;
                 case "BTN_All_Send":
@@ -621,7 +624,7 @@ namespace EvmeVio
             }
         }
 
-        //終了：タイマーを止め、通信路を閉じる
+        //終了：タイマーを止め、通信路を閉じる。受信と解析のスレッドはそれで終わる
         private void FRM_Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             TMR_ConnectError.Enabled = false;

@@ -59,11 +59,24 @@ public class App : IDisposable
         throw new TimeoutException("no " + what);
     }
 
+    public static void Until(Func<bool> condition, string what, int ms = 15000)
+    {
+        Wait(() => condition() ? "" : null, what, ms);
+    }
+
     public T Ui<T>(Func<T> f) { return (T)Main.Invoke(f); }
     public void Ui(Action a) { Main.Invoke(a); }
 
     public T Get<T>(string field) { return Ui(() => (T)typeof(FRM_Main).GetField(field, Any).GetValue(Main)); }
     public string Text(string control) { return Ui(() => Get<Control>(control).Text); }
+
+    /// <summary>Waits until the control shows the text (a click's handler may still be running).</summary>
+    public void Expect(string control, string text)
+    {
+        DateTime end = DateTime.Now.AddSeconds(5);
+        while (Text(control) != text && DateTime.Now < end) Thread.Sleep(50);
+        Assert.Equal(text, Text(control));
+    }
 
     /// <summary>A click on a control: its Click handlers run as the designer wired them.</summary>
     public void Click(string control)

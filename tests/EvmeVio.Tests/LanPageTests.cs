@@ -59,7 +59,7 @@ public class LanPageTests
     {
         Assert.False(app.Ui(() => app.Get<TextBox>("TXT_Mac_address_0").Enabled));
         app.Click("label127");
-        App.Wait(() => app.Ui(() => app.Get<TextBox>("TXT_Mac_address_5").Enabled) ? "" : null, "MAC boxes enabled");
+        App.Until(() => app.Ui(() => app.Get<TextBox>("TXT_Mac_address_5").Enabled), "MAC boxes enabled");
     }
 
     [Fact]
@@ -70,17 +70,17 @@ public class LanPageTests
         string path = Path.Combine(Path.GetTempPath(), "lan-" + Guid.NewGuid().ToString("N") + ".txt");
         app.Click("BTN_Set_File_Save");
         app.FileDialog("SFD_File_Save", path);
-        App.Wait(() => File.Exists(path) ? "" : null, "saved file");
+        App.Until(() => File.Exists(path), "saved file");
         Assert.Equal(Path.GetFileName(path), app.Text("LBL_Set_File_Name"));
 
         app.Click("BTN_Set_Default");
         Assert.Equal("デフォルトの設定に戻します。よろしいですか？", app.Box());
-        Assert.Equal("192", app.Text("TXT_Local_ip_0"));
+        app.Expect("TXT_Local_ip_0", "192");
         Assert.Equal("", app.Text("LBL_Set_File_Name"));
 
         app.Click("BTN_Set_File_Slt");
         app.FileDialog("OFD_File_Slt", path);
-        App.Wait(() => app.Text("TXT_Local_port_3") == "4321" ? "" : null, "loaded value");
+        app.Expect("TXT_Local_port_3", "4321");
         Assert.Equal("127", app.Text("TXT_Local_ip_0"));
         Assert.Equal("2", app.Text("TXT_Local_ip_3"));
         Assert.Equal(Path.GetFileName(path), app.Text("LBL_Set_File_Name"));
@@ -95,20 +95,23 @@ public class LanPageTests
     }
 
     [Fact]
-    public void CloseEndsTheProgramWithItsSocketsClosed()
+    public void CloseStopsTheExchangeAndItsThreads()
     {
-        Thread second = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
-        second.IsBackground = true;
-        second.Start();
-        FRM_Main form = App.Wait(() => Application.OpenForms.Cast<Form>().OfType<FRM_Main>().FirstOrDefault(f => f != app.Main && f.IsHandleCreated), "second window");
-        Button search = (Button)typeof(FRM_Main).GetField("BTN_Search", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        FieldInfo udp = typeof(FRM_Main).GetField("UdpSock", BindingFlags.Instance | BindingFlags.NonPublic);
-        form.Invoke((Action)(() => search.PerformClick()));
-        Assert.NotNull(form.Invoke((Func<object>)(() => udp.GetValue(form))));
+        // a second window on the same UI thread, so that the test's own window stays open
+        FRM_Main form = app.Ui(() => { FRM_Main f = new FRM_Main(); f.Show(); return f; });
+        Func<string, object> field = name => form.Invoke((Func<object>)(() => typeof(FRM_Main).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)));
+        // a search that no device answers keeps its socket open until the window closes
+        EvmeVio.Properties.Settings.Default.SendPort = 21009;
+        form.Invoke((Action)(() => ((Button)field("BTN_Search")).PerformClick()));
+        EvmeVio.Properties.Settings.Default.SendPort = 21000;
+        Assert.NotNull(field("UdpSock"));
+        Thread receive = (Thread)field("RcvThread_UDP");
+        Thread analyze = (Thread)field("AnalyzeThread");
 
-        ToolStripMenuItem close = (ToolStripMenuItem)typeof(FRM_Main).GetField("MSP_Close", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        form.BeginInvoke((Action)(() => close.PerformClick()));
-        Assert.True(second.Join(10000));
-        Assert.Null(udp.GetValue(form));
+        form.Invoke((Action)(() => ((ToolStripMenuItem)field("MSP_Close")).PerformClick()));
+        Assert.True(form.IsDisposed);
+        Assert.Null(typeof(FRM_Main).GetField("UdpSock", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+        Assert.True(receive.Join(5000));
+        Assert.True(analyze.Join(5000));
     }
 }

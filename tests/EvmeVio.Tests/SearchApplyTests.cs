@@ -35,7 +35,7 @@ public class SearchApplyTests
             app.Get<TextBox>("TXT_Local_port_0").Text = "12345";
         });
         app.Click("BTN_Apply");
-        App.Wait(() => app.Ui(() => app.Get<Label>("LBL_SEND").Visible) ? "" : null, "設定中");
+        App.Until(() => app.Ui(() => app.Get<Label>("LBL_SEND").Visible), "設定中");
         Assert.Equal("実行に成功しました", app.Box());
         Assert.False(app.Ui(() => app.Get<Label>("LBL_SEND").Visible));
 
@@ -92,7 +92,7 @@ public class SearchApplyTests
             dlg.Controls["TXT_ReceivePort"].Text = "21001";
             ((Form)dlg).AcceptButton.PerformClick();
         }));
-        App.Wait(() => dlg.Visible ? null : "", "dialog closed");
+        App.Until(() => Settings.Default.ReceivePort == 21001 && Settings.Default.SearchAddress == "127.0.0.1", "settings saved");
         Assert.Equal("127.0.0.1", Settings.Default.SearchAddress);
         Assert.Equal(21000, Settings.Default.SendPort);
         Assert.Equal(21001, Settings.Default.ReceivePort);
