@@ -174,6 +174,7 @@ namespace EvmeVio
                 {
                     case "BTN_Mente_Rcv":
                     case "BTN_Mente_Send":
+                        Data_Send();
                         break;
                     case "BTN_Mente_File_Slt":
                         File_Select();

@@ -87,6 +87,10 @@ namespace EvmeVio
             Default_Usr();
             Default_Mainte();
             UserDataSet();
+            EncDecInit();
+            Default_EncDec();
+            EncDecDataSet();
+            PJDataSet();
 
             RcvCmdQueue = Queue.Synchronized(new Queue());
             DelSet = new SetStateDelegate(SetState);

@@ -224,6 +224,7 @@ namespace DeviceStub
             {
                 if (listeners.TryGetValue(d, out l)) l.Stop();
                 l = new TcpListener(IPAddress.Parse(d.IP), d.TcpPort);
+                l.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
                 l.Start();
                 listeners[d] = l;
             }

@@ -22,6 +22,7 @@ public class App : IDisposable
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
     public readonly StubServer Stub;
     public readonly Form Main;
+    readonly Thread ui;
 
     public App()
     {
@@ -29,7 +30,7 @@ public class App : IDisposable
         Settings.Default.SendPort = 21000;
         Settings.Default.ReceivePort = 21001;
         Stub = new StubServer(2, 21000, 21001);
-        Thread ui = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+        ui = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
         ui.SetApartmentState(ApartmentState.STA);
         ui.IsBackground = true;
         ui.Start();
@@ -38,6 +39,9 @@ public class App : IDisposable
 
     public void Dispose()
     {
+        // the window closes as by 終了 and the program's Main returns before the test host exits
+        Main.BeginInvoke((Action)(() => Main.Close()));
+        ui.Join(10000);
         Stub.Stop();
     }
 
@@ -96,6 +100,17 @@ public class App : IDisposable
     public static Form Window(string title)
     {
         return Wait(() => Forms().FirstOrDefault(f => f.Text == title && f.Visible), title);
+    }
+
+    /// <summary>A choice in a combo box, committed as by the user.</summary>
+    public void Choose(string combo, int index)
+    {
+        ComboBox c = Get<ComboBox>(combo);
+        Ui(() =>
+        {
+            c.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", Any).Invoke(c, new object[] { EventArgs.Empty });
+        });
     }
 
     public void SelectTab(string page)
