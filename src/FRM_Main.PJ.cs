@@ -161,7 +161,6 @@ namespace EvmeVio
             }
             catch (Exception)
             {
-                MessageBox.Show("プロジェクタ設定の値が正しくありません", "ISW-6081", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -170,9 +169,15 @@ namespace EvmeVio
         {
             try
             {
-                byte btNew = (byte)CMB_PjNum.SelectedIndex;
+                //表示中のプロジェクターの入力を残してから切り替える
                 PJDataGet();
-                PJNum = btNew;
+            }
+            catch
+            {
+            }
+            try
+            {
+                PJNum = (byte)CMB_PjNum.SelectedIndex;
                 PJDataSet();
             }
             catch

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using EvmeVio;
+using Xunit;
+
+[Collection("App")]
+public class ProjectorTests
+{
+    readonly App app;
+    public ProjectorTests(App app) { this.app = app; }
+
+    [Fact]
+    public void ProjectorTwoSentComesBackAfterDefaults()
+    {
+        app.SearchAndChoose(1);
+        app.SelectTab("TAB_PJ");
+        app.Choose("CMB_PjNum", 1);
+        app.Ui(() => app.Get<TextBox>("TXT_DelayTime1").Text = "77");
+        app.Click("BTN_CommandData");
+        Form dlg = App.Window("制御コマンド設定");
+        FRM_Command cmd = (FRM_Command)dlg;
+        dlg.Invoke((Action)(() => { cmd.TXT_ChangeLen2.Text = "9"; ((Button)dlg.AcceptButton).PerformClick(); }));
+        App.Until(() => !dlg.Visible, "dialog closed");
+
+        app.Click("BTN_PJ_Send");
+        Assert.Equal("プロジェクタ設定送信に成功しました", app.Box());
+        Assert.Equal("004D", app.Stub.Devices[0].PJRecord[1].Substring(44, 4));
+
+        app.Click("BTN_PJ_Default");
+        Assert.Equal("デフォルトの設定に戻します。よろしいですか？", app.Box());
+        app.Expect("TXT_DelayTime1", "10");
+        Assert.Equal("4", app.Ui(() => cmd.TXT_ChangeLen2.Text));
+
+        app.Click("BTN_PJ_Rcv");
+        Assert.Equal("プロジェクタ設定受信に成功しました", app.Box());
+        Assert.Equal("77", app.Text("TXT_DelayTime1"));
+        Assert.Equal("9", app.Ui(() => cmd.TXT_ChangeLen2.Text));
+        Assert.Equal(1, app.Ui(() => app.Get<ComboBox>("CMB_PjNum").SelectedIndex));
+        app.SelectTab("tabPage1");
+    }
+
+    [Fact]
+    public void ProjectorFileLoadsBack()
+    {
+        app.SelectTab("TAB_PJ");
+        app.Ui(() => app.Get<TextBox>("TXT_CoolingTime").Text = "123");
+        string path = Path.Combine(Path.GetTempPath(), "pj-" + Guid.NewGuid().ToString("N") + ".txt");
+        app.Click("BTN_PJ_File_Save");
+        app.FileDialog("SFD_File_Save", path);
+        App.Until(() => File.Exists(path), "saved file");
+        app.Ui(() => app.Get<TextBox>("TXT_CoolingTime").Text = "1");
+
+        app.Click("BTN_PJ_File_Slt");
+        app.FileDialog("OFD_File_Slt", path);
+        app.Expect("TXT_CoolingTime", "123");
+        Assert.Equal(Path.GetFileName(path), app.Text("LBL_PJ_FileName"));
+        File.Delete(path);
+        app.SelectTab("tabPage1");
+    }
+}
