@@ -76,4 +76,22 @@ public class UserTests
         File.Delete(path);
         app.SelectTab("tabPage1");
     }
+
+    [Fact]
+    public void ReceiveFromADeviceThatCannotBeReachedFails()
+    {
+        // the device advertises a TCP SERVER port where nothing listens
+        string record = app.Stub.Devices[0].LanRecord;
+        app.Stub.Devices[0].LanRecord = record.Substring(0, 36) + "2719" + record.Substring(40);
+        try
+        {
+            app.SearchAndChoose(1);
+            app.SelectTab("TAB_User1");
+            app.Click("BTN_Usr_Rcv");
+            Assert.Equal("ユーザー設定受信に失敗しました", app.Box());
+            Assert.Null(app.Get<object>("TcpSockCL"));
+        }
+        finally { app.Stub.Devices[0].LanRecord = record; }
+        app.SelectTab("tabPage1");
+    }
 }
