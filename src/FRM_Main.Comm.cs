@@ -364,13 +364,13 @@ namespace EvmeVio
                         //端末一覧を作り直し、最後に見つかった端末を選ぶ
                         LTB_Rcv.Items.Clear();
                         bool bDup = false;
+                        List<string> ips = new List<string>();
                         for (int i = 0; i <= btRcv_ctr && i < 32; i++)
                         {
-                            LTB_Rcv.Items.Add((i + 1).ToString("00") + "  " + GetRcvIP(i).PadRight(16) + CutText(sNameAry[i], 16).Trim());
-                            for (int j = 0; j < i; j++)
-                            {
-                                if (GetRcvIP(i) == GetRcvIP(j)) bDup = true;
-                            }
+                            string ip = GetRcvIP(i);
+                            if (ips.Contains(ip)) bDup = true;
+                            ips.Add(ip);
+                            LTB_Rcv.Items.Add((i + 1).ToString("00") + "  " + ip.PadRight(16) + CutText(sNameAry[i], 16).Trim());
                         }
                         LBL_Err.Visible = bDup;
                         LBL_NG.Visible = bDup;
