@@ -8,37 +8,26 @@ namespace EvmeVio
     /// </summary>
     public partial class FRM_Main : Form
     {
-        //EncDec_Data の値を送受信の並びで1バイトずつ返す
-        private byte[][] EncDecFields()
-        {
-            return new byte[][] {
-                new byte[] { EncDec_Data.btOut_size, EncDec_Data.btOut_format },
-                EncDec_Data.Sci[0].btScl_size, EncDec_Data.Sci[0].btScling, EncDec_Data.Sci[0].btScl_aspct,
-                EncDec_Data.Sci[1].btScl_size, EncDec_Data.Sci[1].btScling, EncDec_Data.Sci[1].btScl_aspct,
-                EncDec_Data.Sci[2].btScl_size, EncDec_Data.Sci[2].btScling, EncDec_Data.Sci[2].btScl_aspct,
-                EncDec_Data.Sci[3].btScl_size, EncDec_Data.Sci[3].btScling, EncDec_Data.Sci[3].btScl_aspct,
-                EncDec_Data.Sci[4].btScl_size, EncDec_Data.Sci[4].btScling, EncDec_Data.Sci[4].btScl_aspct,
-                EncDec_Data.Sci[5].btScl_size, EncDec_Data.Sci[5].btScling, EncDec_Data.Sci[5].btScl_aspct,
-                EncDec_Data.btAuto_input_size, EncDec_Data.btS_NO,
-                new byte[] { EncDec_Data.btOut_size_adjust, EncDec_Data.btOut_format_adjust, EncDec_Data.btSlt_Input_adjust,
-                             EncDec_Data.btScl_out_adjust, EncDec_Data.btScl_size_adjust, EncDec_Data.btScling_adjust,
-                             EncDec_Data.btScl_aspct_adjust, EncDec_Data.btVGA_Select, EncDec_Data.btAuto_input_size_adjust,
-                             EncDec_Data.btS_NO_adjust } };
-        }
-
         /// <summary>
-        /// エンコーダー/デコーダー設定の送信データ
+        /// エンコーダー/デコーダー設定の送信データ：出力設定、入力ごとのスケーラー設定、VGA入力設定、調整の値
         /// </summary>
         private string CreateCommand_EncDecTData()
         {
-            string data = "";
-            foreach (byte[] field in EncDecFields())
+            string data = EncDec_Data.btOut_size.ToString("X2") + EncDec_Data.btOut_format.ToString("X2");
+            foreach (SclData sci in EncDec_Data.Sci)
             {
-                for (int i = 0; i < field.Length; i++)
-                {
-                    data += field[i].ToString("X2");
-                }
+                for (int i = 0; i < 2; i++) data += sci.btScl_size[i].ToString("X2");
+                for (int i = 0; i < 2; i++) data += sci.btScling[i].ToString("X2");
+                for (int i = 0; i < 2; i++) data += sci.btScl_aspct[i].ToString("X2");
             }
+            for (int i = 0; i < 2; i++) data += EncDec_Data.btAuto_input_size[i].ToString("X2");
+            for (int i = 0; i < 2; i++) data += EncDec_Data.btS_NO[i].ToString("X2");
+            //調整の値
+            data += EncDec_Data.btOut_size_adjust.ToString("X2") + EncDec_Data.btOut_format_adjust.ToString("X2");
+            data += EncDec_Data.btSlt_Input_adjust.ToString("X2") + EncDec_Data.btScl_out_adjust.ToString("X2");
+            data += EncDec_Data.btScl_size_adjust.ToString("X2") + EncDec_Data.btScling_adjust.ToString("X2");
+            data += EncDec_Data.btScl_aspct_adjust.ToString("X2") + EncDec_Data.btVGA_Select.ToString("X2");
+            data += EncDec_Data.btAuto_input_size_adjust.ToString("X2") + EncDec_Data.btS_NO_adjust.ToString("X2");
             data += "\r";
             return data;
         }
@@ -49,28 +38,26 @@ namespace EvmeVio
         private void SetRcvData_EncDec(string RcvCmd)
         {
             int index = 0;
-            byte[][] fields = EncDecFields();
-            foreach (byte[] field in fields)
+            EncDec_Data.btOut_size = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btOut_format = Hex2Byte(RcvCmd, ref index);
+            foreach (SclData sci in EncDec_Data.Sci)
             {
-                for (int i = 0; i < field.Length; i++)
-                {
-                    field[i] = Hex2Byte(RcvCmd, ref index);
-                }
+                for (int i = 0; i < 2; i++) sci.btScl_size[i] = Hex2Byte(RcvCmd, ref index);
+                for (int i = 0; i < 2; i++) sci.btScling[i] = Hex2Byte(RcvCmd, ref index);
+                for (int i = 0; i < 2; i++) sci.btScl_aspct[i] = Hex2Byte(RcvCmd, ref index);
             }
-            byte[] single = fields[0];
-            EncDec_Data.btOut_size = single[0];
-            EncDec_Data.btOut_format = single[1];
-            single = fields[fields.Length - 1];
-            EncDec_Data.btOut_size_adjust = single[0];
-            EncDec_Data.btOut_format_adjust = single[1];
-            EncDec_Data.btSlt_Input_adjust = single[2];
-            EncDec_Data.btScl_out_adjust = single[3];
-            EncDec_Data.btScl_size_adjust = single[4];
-            EncDec_Data.btScling_adjust = single[5];
-            EncDec_Data.btScl_aspct_adjust = single[6];
-            EncDec_Data.btVGA_Select = single[7];
-            EncDec_Data.btAuto_input_size_adjust = single[8];
-            EncDec_Data.btS_NO_adjust = single[9];
+            for (int i = 0; i < 2; i++) EncDec_Data.btAuto_input_size[i] = Hex2Byte(RcvCmd, ref index);
+            for (int i = 0; i < 2; i++) EncDec_Data.btS_NO[i] = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btOut_size_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btOut_format_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btSlt_Input_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btScl_out_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btScl_size_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btScling_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btScl_aspct_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btVGA_Select = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btAuto_input_size_adjust = Hex2Byte(RcvCmd, ref index);
+            EncDec_Data.btS_NO_adjust = Hex2Byte(RcvCmd, ref index);
         }
 
         //エンコーダー/デコーダー設定の初期値。画面で緑に表示される値
