@@ -69,7 +69,7 @@ namespace EvmeVio
             {
                 int y = 10 + (rows.Length + n) * 28;
                 exec[n].DropDownStyle = ComboBoxStyle.DropDownList;
-                exec[n].Items.AddRange(new object[] { "しない", "する" });
+                exec[n].Items.AddRange(new object[] { "未確認", "固定位置の値で確認", "Bitで確認" });
                 Controls.Add(new Label { Text = "応答" + (n + 1), Location = new Point(x + 10, y + 3), Size = new Size(50, 20) });
                 exec[n].Location = new Point(x + 60, y);
                 exec[n].Size = new Size(70, 20);

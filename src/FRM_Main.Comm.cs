@@ -430,6 +430,7 @@ namespace EvmeVio
                 case "BTN_PJ_Send":
                     PJDataSet();
                     PJCmdListToCMB();
+                    UserDataSet();
                     break;
                 default:
                     EncDecDataSet();
@@ -541,6 +542,7 @@ namespace EvmeVio
                     SetRcvData_PJ(sData);
                     PJDataSet();
                     PJCmdListToCMB();
+                    UserDataSet();
                     LBL_PJ_FileName.Text = sName;
                     break;
                 case "BTN_EncDec_File_Slt":

@@ -58,4 +58,50 @@ public class ProjectorTests
         File.Delete(path);
         app.SelectTab("tabPage1");
     }
+
+    [Fact]
+    public void ProjectorReceiveKeepsTheUserPagesCommandChoice()
+    {
+        app.SearchAndChoose(1);
+        app.SelectTab("TAB_User1");
+        app.Choose("CMB_PjCmd_Ary_HDMI_02_Out1", 3);
+        app.SelectTab("TAB_PJ");
+        app.Choose("CMB_PjNum", 0);
+        app.Click("BTN_PJ_Rcv");
+        Assert.Equal("プロジェクタ設定受信に成功しました", app.Box());
+        Assert.Equal(3, app.Ui(() => app.Get<ComboBox>("CMB_PjCmd_Ary_HDMI_02_Out1").SelectedIndex));
+        app.SelectTab("tabPage1");
+    }
+
+    [Fact]
+    public void ResponseCheckByBitComesBackInTheDialogAndIsSentAgain()
+    {
+        app.SearchAndChoose(1);
+        app.SelectTab("TAB_PJ");
+        app.Choose("CMB_PjNum", 0);
+        app.Ui(() => app.Get<TextBox>("TXT_CheckCode").Text = "5A");
+        app.Click("BTN_PJ_Send");
+        Assert.Equal("プロジェクタ設定送信に成功しました", app.Box());
+        DeviceStub.StubDevice d = app.Stub.Devices[0];
+        string record = d.PJRecord[0].Substring(0, 718) + "02" + d.PJRecord[0].Substring(720);   // ON response check 1: by bit
+        d.PJRecord[0] = record;
+        app.Click("BTN_PJ_Default");
+        app.Box();
+        app.Expect("TXT_CheckCode", "00");
+
+        app.Click("BTN_PJ_Rcv");
+        Assert.Equal("プロジェクタ設定受信に成功しました", app.Box());
+        Assert.Equal("5A", app.Text("TXT_CheckCode"));
+        app.Click("BTN_PJ_Oncheck");
+        FRM_CheckPjOn dlg = (FRM_CheckPjOn)App.Window("PJ起動確認設定");
+        Assert.Equal(2, app.Ui(() => dlg.CMB_OnAC1_Exec.SelectedIndex));
+        dlg.Invoke((Action)(() => ((Button)dlg.AcceptButton).PerformClick()));
+        App.Until(() => !dlg.Visible, "dialog closed");
+
+        d.PJRecord[0] = new string('0', 992);
+        app.Click("BTN_PJ_Send");
+        Assert.Equal("プロジェクタ設定送信に成功しました", app.Box());
+        Assert.Equal(record, d.PJRecord[0]);
+        app.SelectTab("tabPage1");
+    }
 }
