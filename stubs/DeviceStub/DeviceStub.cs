@@ -17,7 +17,7 @@ namespace DeviceStub
     /// </summary>
     public class StubDevice
     {
-        public string Name = "ISW-7082";            // answered to the UDP search
+        public string Name = "ISW-7082";            // answered to the UDP search: one of the names the tool's DAREKAIRU? branch accepts
         public string Version = "V1.00 ";           // 6 characters
         public string LanRecord;                    // 256 hex characters (128 bytes)
         public byte[] Extra = new byte[16];         // SDI size, frame rate, ..., analog input state and LAN number
