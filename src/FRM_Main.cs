@@ -1398,7 +1398,7 @@ namespace EvmeVio
                         // result rely on this.
                         if (MB_Icon != MessageBoxIcon.None)
                         {
-                            MessageBox.Show(smsg, "LAN設定コミュニケーションツール", MessageBoxButtons.OK, MB_Icon);
+                            this.Invoke((MethodInvoker)delegate { MessageBox.Show(smsg, "LAN設定コミュニケーションツール", MessageBoxButtons.OK, MB_Icon); });
                         }
                     }
                     catch
