@@ -46,9 +46,8 @@ namespace EvmeVio
         //リンクコードから設定値をセット
         private void SetTextData()
         {
-            // Any parse failure jumps straight to the empty catch. Fields before the bad box are
-            // already updated and the rest keep their old values, so Set_Data can end up mixing
-            // new and old settings with no error shown.
+            // Any parse failure shows an error and is passed on, so the caller neither sends nor
+            // saves Set_Data, whose fields before the bad box are already updated.
             try
             {
                 // The MAC octets are read as hexadecimal, for example "1A" gives 26 and "ff" gives
@@ -138,8 +137,7 @@ namespace EvmeVio
                     Set_Data.btpjlink_pass[i] = 0;
                 }
                 // If the encoded password is longer than btpjlink_pass, the loop fills the buffer
-                // and then throws on the next index. The catch swallows that, so the stored
-                // password is silently cut to the buffer length.
+                // and then throws on the next index, which the catch reports like a bad box.
                 for (int i = 0; i < bytes.Length; i++)
                 {
                     Set_Data.btpjlink_pass[i] = bytes[i];
@@ -147,7 +145,8 @@ namespace EvmeVio
             }
             catch (Exception)
             {
-                
+                MessageBox.Show("設定値が正しくありません", "LAN設定コミュニケーションツール", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 

@@ -52,6 +52,19 @@ public class SearchApplyTests
     }
 
     [Fact]
+    public void ApplyWithAnOutOfRangeBoxShowsAnErrorAndSendsNothing()
+    {
+        app.SearchAndChoose(1);
+        string record = app.Stub.Devices[0].LanRecord;
+        string subnet = app.Text("TXT_Subnet_0");
+        app.Ui(() => app.Get<TextBox>("TXT_Subnet_0").Text = "256");
+        app.Click("BTN_Apply");
+        Assert.Equal("設定値が正しくありません", app.Box());
+        Assert.Equal(record, app.Stub.Devices[0].LanRecord);
+        app.Ui(() => app.Get<TextBox>("TXT_Subnet_0").Text = subnet);
+    }
+
+    [Fact]
     public void ApplyRefusedByTheDeviceShowsTheBranchMessage()
     {
         app.SearchAndChoose(1);
