@@ -858,17 +858,15 @@ namespace EvmeVio
 			CMB_PjCmd_Ary_VIDEO_01_Out1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			CMB_PjCmd_Ary_VIDEO_01_Out1.FormattingEnabled = true;
 			CMB_PjCmd_Ary_VIDEO_01_Out1.ItemHeight = 12;
-			CMB_PjCmd_Ary_VIDEO_01_Out1.Items.AddRange(new object[9]
+			CMB_PjCmd_Ary_VIDEO_01_Out1.Items.AddRange(new object[7]
 			{
-				"OFF",
-				"CH1",
-				"CH2",
-				"CH3",
-				"CH4",
-				"CH5",
-				"CH6",
-				"CH7",
-				"CH8"
+				"ｺﾏﾝﾄﾞﾅｼ",
+				"RGB1",
+				"RGB2",
+				"VIDEO1",
+				"VIDEO2",
+				"ｵﾌﾟｼｮﾝ1",
+				"ｵﾌﾟｼｮﾝ2"
 			});
 			CMB_PjCmd_Ary_VIDEO_01_Out1.Location = new System.Drawing.Point(434, 103);
 			CMB_PjCmd_Ary_VIDEO_01_Out1.Name = "CMB_PjCmd_Ary_VIDEO_01_Out1";
@@ -920,17 +918,15 @@ namespace EvmeVio
 			CMB_PjCmd_Ary_PC_01_Out1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			CMB_PjCmd_Ary_PC_01_Out1.FormattingEnabled = true;
 			CMB_PjCmd_Ary_PC_01_Out1.ItemHeight = 12;
-			CMB_PjCmd_Ary_PC_01_Out1.Items.AddRange(new object[9]
+			CMB_PjCmd_Ary_PC_01_Out1.Items.AddRange(new object[7]
 			{
-				"OFF",
-				"CH1",
-				"CH2",
-				"CH3",
-				"CH4",
-				"CH5",
-				"CH6",
-				"CH7",
-				"CH8"
+				"ｺﾏﾝﾄﾞﾅｼ",
+				"RGB1",
+				"RGB2",
+				"VIDEO1",
+				"VIDEO2",
+				"ｵﾌﾟｼｮﾝ1",
+				"ｵﾌﾟｼｮﾝ2"
 			});
 			CMB_PjCmd_Ary_PC_01_Out1.Location = new System.Drawing.Point(224, 103);
 			CMB_PjCmd_Ary_PC_01_Out1.Name = "CMB_PjCmd_Ary_PC_01_Out1";

@@ -16,7 +16,7 @@ namespace EvmeVio
             CMB_PjCmd_Ary_HDMI_02_Out1.DropDownStyle = ComboBoxStyle.DropDownList;
             CMB_PjCmd_Ary_HDMI_02_Out1.FormattingEnabled = true;
             CMB_PjCmd_Ary_HDMI_02_Out1.ItemHeight = 12;
-            CMB_PjCmd_Ary_HDMI_02_Out1.Items.AddRange(new object[] { "OFF", "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "CH7", "CH8" });
+            CMB_PjCmd_Ary_HDMI_02_Out1.Items.AddRange(new object[] { "ｺﾏﾝﾄﾞﾅｼ", "RGB1", "RGB2", "VIDEO1", "VIDEO2", "ｵﾌﾟｼｮﾝ1", "ｵﾌﾟｼｮﾝ2" });
             CMB_PjCmd_Ary_HDMI_02_Out1.Location = new Point(329, 35);
             CMB_PjCmd_Ary_HDMI_02_Out1.Name = "CMB_PjCmd_Ary_HDMI_02_Out1";
             CMB_PjCmd_Ary_HDMI_02_Out1.Size = new Size(95, 20);
@@ -111,7 +111,7 @@ namespace EvmeVio
             CMB_PjCmd_Ary_PC_00_Out1.DropDownStyle = ComboBoxStyle.DropDownList;
             CMB_PjCmd_Ary_PC_00_Out1.FormattingEnabled = true;
             CMB_PjCmd_Ary_PC_00_Out1.ItemHeight = 12;
-            CMB_PjCmd_Ary_PC_00_Out1.Items.AddRange(new object[] { "OFF", "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "CH7", "CH8" });
+            CMB_PjCmd_Ary_PC_00_Out1.Items.AddRange(new object[] { "ｺﾏﾝﾄﾞﾅｼ", "RGB1", "RGB2", "VIDEO1", "VIDEO2", "ｵﾌﾟｼｮﾝ1", "ｵﾌﾟｼｮﾝ2" });
             CMB_PjCmd_Ary_PC_00_Out1.Location = new Point(119, 103);
             CMB_PjCmd_Ary_PC_00_Out1.Name = "CMB_PjCmd_Ary_PC_00_Out1";
             CMB_PjCmd_Ary_PC_00_Out1.Size = new Size(95, 20);

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using EvmeVio;
 using Xunit;
 
 [Collection("App")]
@@ -31,6 +34,20 @@ public class UserTests
         Assert.Equal("する", app.Text("BTN_Key_lock"));
         Assert.Equal(2, app.Ui(() => app.Get<ComboBox>("CMB_PjCmd_Ary_HDMI_01_Out1").SelectedIndex));
         app.SelectTab("tabPage1");
+    }
+
+    [Fact]
+    public void EveryInputOfOutputOneOffersTheCommandListAtStart()
+    {
+        string[] inputs = { "HDMI_00", "HDMI_01", "HDMI_02", "HDMI_03", "PC_00", "PC_01", "VIDEO_00", "VIDEO_01" };
+        // a window as the program makes it, before a projector receive fills the lists again
+        string[][] items = app.Ui(() =>
+        {
+            using (FRM_Main f = new FRM_Main())
+                return inputs.Select(n => ((ComboBox)typeof(FRM_Main).GetField("CMB_PjCmd_Ary_" + n + "_Out1", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(f)).Items.Cast<string>().ToArray()).ToArray();
+        });
+        foreach (string[] list in items) Assert.Equal(items[0], list);
     }
 
     [Fact]
