@@ -30,15 +30,19 @@ namespace EvmeVio
 
                 //メーカー名
                 wData = "";
-                len = PJ_Data[PJNum].sModel_maker.Length;
                 wData += SJISToBinary(PJ_Data[PJNum].sModel_maker);
-                // SJISToBinary gives two hex digits per character, so the name is zero-padded to
-                // 32 digits (16 bytes). For example, a 5-character name gives 10 digits plus 22
-                // zeros. A name longer than 16 characters is not cut here and makes the field
-                // wider.
+                len = wData.Length / 2;
+                // SJISToBinary gives two hex digits per encoded byte, so the name is zero-padded to
+                // 32 digits (16 bytes). For example, a 5-byte name gives 10 digits plus 22
+                // zeros. A name longer than 16 bytes, as double-byte characters can make it, is
+                // cut to 32 digits like the comment fields below.
                 for (int i = 0; i < 32 - len * 2; i++)
                 {
                     wData += "0";
+                }
+                if (len > 16)
+                {
+                    wData = wData.Remove(32);
                 }
                 rData = rData + wData;
                 
@@ -405,17 +409,17 @@ namespace EvmeVio
                 int len = 0; 
                 len = sBinary.Length; 
                 len = len / 2; 
+                byte[] bb = new byte[len]; 
                 for (int i = 0; i < len; i++) 
                 { 
                     string strBinary = sBinary.Substring(i * 2, 2); 
                     int tmp = int.Parse(strBinary, System.Globalization.NumberStyles.HexNumber); 
-                    byte[] bb = new byte[1]; 
-                    bb[0]= (byte)tmp;
-                    // Each byte is decoded by itself from the system ANSI code page
-                    // (Encoding.Default), so only single-byte characters come back one for one.
-                    byte[] wb = System.Text.Encoding.Convert(System.Text.Encoding.Default, System.Text.Encoding.Unicode, bb); 
-                    rtn += System.Text.Encoding.Unicode.GetString(wb); 
+                    bb[i]= (byte)tmp;
                 } 
+                // All bytes are decoded together from the system ANSI code page
+                // (Encoding.Default), so a double-byte character keeps both of its bytes.
+                byte[] wb = System.Text.Encoding.Convert(System.Text.Encoding.Default, System.Text.Encoding.Unicode, bb); 
+                rtn += System.Text.Encoding.Unicode.GetString(wb); 
             } 
             catch { return ""; } 
             return rtn; 
@@ -460,8 +464,8 @@ namespace EvmeVio
         /// <returns></returns>
         private string SJISToBinary(string sAscii) 
         { 
-            // Output is always two hex digits per input character. CreateCommand_PJData relies on
-            // this when it pads the maker name with len * 2.
+            // Output is two hex digits per byte of each character in the system code page, so a
+            // double-byte character gives four.
             string rtn = ""; 
             try 
             { 
@@ -474,10 +478,8 @@ namespace EvmeVio
                     byte[] bb = System.Text.Encoding.Unicode.GetBytes(sAscii.ToCharArray(), i, 1); 
                     // ﾄﾞｯﾄﾈｯﾄはUnicode=16進数をSJISに変換する 
                     byte[] wb = System.Text.Encoding.Convert(System.Text.Encoding.Unicode, System.Text.Encoding.Default, bb); 
-                    // Only the first byte of the code-page result is kept, so a character that
-                    // takes two bytes in the system code page adds just its first byte.
-                    byte byteBuf = wb[0]; 
-                    rtn += byteBuf.ToString("X2"); 
+                    foreach (byte byteBuf in wb) 
+                        rtn += byteBuf.ToString("X2"); 
                 } 
             } 
             catch 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using EvmeVio;
 using Xunit;
@@ -37,6 +38,20 @@ public class ProjectorTests
         Assert.Equal("77", app.Text("TXT_DelayTime1"));
         Assert.Equal("9", app.Ui(() => cmd.TXT_ChangeLen2.Text));
         Assert.Equal(1, app.Ui(() => app.Get<ComboBox>("CMB_PjNum").SelectedIndex));
+        app.SelectTab("tabPage1");
+    }
+
+    [Fact]
+    public void DoubleByteMakerNameIsSentWithAllItsBytes()
+    {
+        app.SearchAndChoose(1);
+        app.SelectTab("TAB_PJ");
+        app.Choose("CMB_PjNum", 2);
+        app.Ui(() => app.Get<TextBox>("TXT_ModelName").Text = "日本");
+        app.Click("BTN_PJ_Send");
+        Assert.Equal("プロジェクタ設定送信に成功しました", app.Box());
+        string name = BitConverter.ToString(Encoding.Default.GetBytes("日本")).Replace("-", "");
+        Assert.Equal(name.PadRight(32, '0'), app.Stub.Devices[0].PJRecord[2].Substring(2, 32));
         app.SelectTab("tabPage1");
     }
 
