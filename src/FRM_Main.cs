@@ -539,14 +539,17 @@ namespace EvmeVio
                             //トラッキング個別ＬＡＮ番号順
                             Set_Data.trckng_kobetsu[Set_Data.bttra_no] = Set_Data.bttracking;
                             // Values of 0x20 (32) and above are highlighted yellow, 0 to 31 white.
-                            if (Set_Data.bttracking >= 0x20)
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                LBL_Tra.BackColor = Color.Yellow;
-                            }
-                            else
-                            {
-                                LBL_Tra.BackColor = Color.White;
-                            }
+                                if (Set_Data.bttracking >= 0x20)
+                                {
+                                    LBL_Tra.BackColor = Color.Yellow;
+                                }
+                                else
+                                {
+                                    LBL_Tra.BackColor = Color.White;
+                                }
+                            });
 
                             this.Invoke(DelSet);
                         }
@@ -576,14 +579,17 @@ namespace EvmeVio
 
                             //画面左右位置シフト個別ＬＡＮ番号順
                             Set_Data.scrn_pston_kobetsu[Set_Data.btscreen_no] = Set_Data.btscreen_position;
-                            if (Set_Data.btscreen_position >= 0x10)
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                LBL_Scr.BackColor = Color.Yellow;
-                            }
-                            else
-                            {
-                                LBL_Scr.BackColor = Color.White;
-                            }
+                                if (Set_Data.btscreen_position >= 0x10)
+                                {
+                                    LBL_Scr.BackColor = Color.Yellow;
+                                }
+                                else
+                                {
+                                    LBL_Scr.BackColor = Color.White;
+                                }
+                            });
 
                             this.Invoke(DelSet);
                         }
@@ -614,14 +620,17 @@ namespace EvmeVio
 
                             //画面左右位置シフト個別ＬＡＮ番号順
                             Set_Data.scrn_pston_kobetsu2[Set_Data.btscreen_no2] = Set_Data.btscreen_position2;
-                            if (Set_Data.btscreen_position2 >= 0x10)
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                LBL_Scr2.BackColor = Color.Yellow;
-                            }
-                            else
-                            {
-                                LBL_Scr2.BackColor = Color.White;
-                            }
+                                if (Set_Data.btscreen_position2 >= 0x10)
+                                {
+                                    LBL_Scr2.BackColor = Color.Yellow;
+                                }
+                                else
+                                {
+                                    LBL_Scr2.BackColor = Color.White;
+                                }
+                            });
 
                             this.Invoke(DelSet);
                         }
