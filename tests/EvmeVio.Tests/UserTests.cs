@@ -39,14 +39,14 @@ public class UserTests
     [Fact]
     public void EveryInputOfOutputOneOffersTheCommandListAtStart()
     {
-        string[] inputs = { "HDMI_00", "HDMI_01", "HDMI_02", "HDMI_03", "PC_00", "PC_01", "VIDEO_00", "VIDEO_01" };
         // a window as the program makes it, before a projector receive fills the lists again
         string[][] items = app.Ui(() =>
         {
             using (FRM_Main f = new FRM_Main())
-                return inputs.Select(n => ((ComboBox)typeof(FRM_Main).GetField("CMB_PjCmd_Ary_" + n + "_Out1", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .GetValue(f)).Items.Cast<string>().ToArray()).ToArray();
+                return ((ComboBox[])typeof(FRM_Main).GetField("CMB_PjCmd_Ary_Out1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f))
+                    .Select(c => c.Items.Cast<string>().ToArray()).ToArray();
         });
+        Assert.Equal(8, items.Length);
         foreach (string[] list in items) Assert.Equal(items[0], list);
     }
 
