@@ -62,7 +62,7 @@ namespace EvmeVio
                 }
 
                 //プレビュー出力設定
-                CMB_Off.SelectedIndex = (int)US_Data.btOff;
+                CMB_Off.SelectedIndex = US_Data.btOff;
                 // The colour is set after the index here, whereas the command lists below set the
                 // colour first; either order gives the same final look.
                 if(US_Data.btOff == 0)
@@ -126,7 +126,7 @@ namespace EvmeVio
                     // The value is cast straight to a list position, so the command list items
                     // must be in the same order as the command codes, for example code 6 selecting
                     // the seventh item.
-                    CMB_PjCmd_Ary_Out1[i].SelectedIndex = (int)US_Data.btPj_cmd[i];
+                    CMB_PjCmd_Ary_Out1[i].SelectedIndex = US_Data.btPj_cmd[i];
                 }
 
                 //HDMI入力→プロジェクター連動設定
@@ -195,7 +195,7 @@ namespace EvmeVio
                 }
                 // btIni_ch is used directly as a position, so position 0 must be the first channel
                 // entry and the value must lie within the list or assignment throws.
-                CMB_Ini_ch.SelectedIndex = (int)US_Data.btIni_ch;
+                CMB_Ini_ch.SelectedIndex = US_Data.btIni_ch;
                 if(US_Data.btIni_ch == 0)
                 {
                     CMB_Ini_ch.BackColor = Color.FromArgb(192, 255, 192);
@@ -375,7 +375,7 @@ namespace EvmeVio
                     // Setting SelectedIndex can fire the combo box's selection-changed handler, so
                     // any handler attached to these lists runs once for each entry while the form
                     // is being filled.
-                    CMB_PjCmd_Ary_Out2[i].SelectedIndex = (int)MT_Data.btPj_cmd[0, i];
+                    CMB_PjCmd_Ary_Out2[i].SelectedIndex = MT_Data.btPj_cmd[0, i];
                 }
                 //操作パネルコマンド割り当て設定
                 for (int i = 0; i < CMB_PjCmd_Ary_Out3.Length; i++)
@@ -388,7 +388,7 @@ namespace EvmeVio
                     {
                         CMB_PjCmd_Ary_Out3[i].BackColor = Color.FromArgb(255, 192, 192);
                     }
-                    CMB_PjCmd_Ary_Out3[i].SelectedIndex = (int)MT_Data.btPj_cmd[1, i];
+                    CMB_PjCmd_Ary_Out3[i].SelectedIndex = MT_Data.btPj_cmd[1, i];
                 }
             }
             catch (Exception dg_p_ex)

@@ -503,8 +503,6 @@ namespace EvmeVio
         {
             //1byteに変更した文字列
             string tmpStr;
-            //2byteに変更した配列数を二分の一する
-            byte[] tmpData = new byte[RcvData.Length / 2];
             // Decodes the received bytes as ASCII two at a time and joins the pieces. An odd last
             // byte is never read, and with ASCII decoding bytes above 0x7F become '?'.
             int count = 0;

@@ -24,7 +24,7 @@ namespace EvmeVio
                 // Assigning SelectedIndex raises SelectedIndexChanged before the colour below is
                 // set, so a handler still sees the old BackColor. A value at or beyond the item
                 // count throws ArgumentOutOfRangeException and stops the whole update.
-                this.CMB_Out_size.SelectedIndex = (int)this.EncDec_Data.btOut_size;  //輸出尺寸 
+                this.CMB_Out_size.SelectedIndex = this.EncDec_Data.btOut_size;  //輸出尺寸 
                 // For every combo box in this method, 0 is shown green and any other value red.
                 if (EncDec_Data.btOut_size == 0)
                 {
@@ -54,7 +54,7 @@ namespace EvmeVio
                 // controls and the automatic grid rows, and element [0] drives the Sdi controls
                 // and the manual grid rows. Sci[0] through Sci[5] map to HDMI1, HDMI2, VGA1, VGA2,
                 // VIDEO1 and VIDEO2.
-                this.CMB_Scl_size_HDMI1_Digtal.SelectedIndex = (int)this.EncDec_Data.Sci[0].btScl_size[1];  //HDMI1 Digital 更改輸出顯示模式
+                this.CMB_Scl_size_HDMI1_Digtal.SelectedIndex = this.EncDec_Data.Sci[0].btScl_size[1];  //HDMI1 Digital 更改輸出顯示模式
                 if (EncDec_Data.Sci[0].btScl_size[1] == 0)
                 {
                     this.CMB_Scl_size_HDMI1_Digtal.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -64,7 +64,7 @@ namespace EvmeVio
                 {
                     this.CMB_Scl_size_HDMI1_Digtal.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                 }
-                this.CMB_Scl_size_HDMI1_Sdi.SelectedIndex = (int)this.EncDec_Data.Sci[0].btScl_size[0];  //HDMI1 SDI 更改輸出顯示模式
+                this.CMB_Scl_size_HDMI1_Sdi.SelectedIndex = this.EncDec_Data.Sci[0].btScl_size[0];  //HDMI1 SDI 更改輸出顯示模式
                 if (EncDec_Data.Sci[0].btScl_size[0] == 0)
                 {
                     this.CMB_Scl_size_HDMI1_Sdi.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -131,7 +131,7 @@ namespace EvmeVio
                 // Same pattern as the HDMI1 blocks, using Sci[1]. Keep the [1] to Digtal and [0]
                 // to Sdi pairing identical when editing any of these repeated blocks, or the
                 // buttons and the grid will disagree.
-                this.CMB_Scl_size_HDMI2_Digtal.SelectedIndex = (int)this.EncDec_Data.Sci[1].btScl_size[1];  //HDMI2 Digital 更改輸出顯示模式
+                this.CMB_Scl_size_HDMI2_Digtal.SelectedIndex = this.EncDec_Data.Sci[1].btScl_size[1];  //HDMI2 Digital 更改輸出顯示模式
                 if (EncDec_Data.Sci[1].btScl_size[1] == 0)
                 {
                     this.CMB_Scl_size_HDMI2_Digtal.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -141,7 +141,7 @@ namespace EvmeVio
                 {
                     this.CMB_Scl_size_HDMI2_Digtal.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                 }
-                this.CMB_Scl_size_HDMI2_Sdi.SelectedIndex = (int)this.EncDec_Data.Sci[1].btScl_size[0];  //HDMI2 SDI 更改輸出顯示模式
+                this.CMB_Scl_size_HDMI2_Sdi.SelectedIndex = this.EncDec_Data.Sci[1].btScl_size[0];  //HDMI2 SDI 更改輸出顯示模式
                 if (EncDec_Data.Sci[1].btScl_size[0] == 0)
                 {
                     this.CMB_Scl_size_HDMI2_Sdi.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -202,7 +202,7 @@ namespace EvmeVio
                 #endregion
 
                 #region 修改 VGA-1 顯示模式
-                this.CMB_Scl_size_VGA1_Digtal.SelectedIndex = (int)this.EncDec_Data.Sci[2].btScl_size[1];  //VGA1 Digital 更改輸出顯示模式
+                this.CMB_Scl_size_VGA1_Digtal.SelectedIndex = this.EncDec_Data.Sci[2].btScl_size[1];  //VGA1 Digital 更改輸出顯示模式
                 if (EncDec_Data.Sci[2].btScl_size[1] == 0)
                 {
                     this.CMB_Scl_size_VGA1_Digtal.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -212,7 +212,7 @@ namespace EvmeVio
                 {
                     this.CMB_Scl_size_VGA1_Digtal.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                 }
-                this.CMB_Scl_size_VGA1_Sdi.SelectedIndex = (int)this.EncDec_Data.Sci[2].btScl_size[0];  //VGA1 SDI 更改輸出顯示模式
+                this.CMB_Scl_size_VGA1_Sdi.SelectedIndex = this.EncDec_Data.Sci[2].btScl_size[0];  //VGA1 SDI 更改輸出顯示模式
                 if (EncDec_Data.Sci[2].btScl_size[0] == 0)
                 {
                     this.CMB_Scl_size_VGA1_Sdi.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -273,7 +273,7 @@ namespace EvmeVio
                 #endregion
 
                 #region 修改 VGA-2 顯示模式
-                this.CMB_Scl_size_VGA2_Digtal.SelectedIndex = (int)this.EncDec_Data.Sci[3].btScl_size[1];  //VGA2 Digital 更改輸出顯示模式
+                this.CMB_Scl_size_VGA2_Digtal.SelectedIndex = this.EncDec_Data.Sci[3].btScl_size[1];  //VGA2 Digital 更改輸出顯示模式
                 if (EncDec_Data.Sci[3].btScl_size[1] == 0)
                 {
                     this.CMB_Scl_size_VGA2_Digtal.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -283,7 +283,7 @@ namespace EvmeVio
                 {
                     this.CMB_Scl_size_VGA2_Digtal.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                 }
-                this.CMB_Scl_size_VGA2_Sdi.SelectedIndex = (int)this.EncDec_Data.Sci[3].btScl_size[0];  //VGA2 SDI 更改輸出顯示模式
+                this.CMB_Scl_size_VGA2_Sdi.SelectedIndex = this.EncDec_Data.Sci[3].btScl_size[0];  //VGA2 SDI 更改輸出顯示模式
                 if (EncDec_Data.Sci[3].btScl_size[0] == 0)
                 {
                     this.CMB_Scl_size_VGA2_Sdi.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -344,7 +344,7 @@ namespace EvmeVio
                 #endregion
 
                 #region 修改 VIDEO-1 顯示模式
-                this.CMB_Scl_size_VIDEO1_Digtal.SelectedIndex = (int)this.EncDec_Data.Sci[4].btScl_size[1];  //VIDEO1 Digital 更改輸出顯示模式
+                this.CMB_Scl_size_VIDEO1_Digtal.SelectedIndex = this.EncDec_Data.Sci[4].btScl_size[1];  //VIDEO1 Digital 更改輸出顯示模式
                 if (EncDec_Data.Sci[4].btScl_size[1] == 0)
                 {
                     this.CMB_Scl_size_VIDEO1_Digtal.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -354,7 +354,7 @@ namespace EvmeVio
                 {
                     this.CMB_Scl_size_VIDEO1_Digtal.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                 }
-                this.CMB_Scl_size_VIDEO1_Sdi.SelectedIndex = (int)this.EncDec_Data.Sci[4].btScl_size[0];  //VIDEO1 SDI 更改輸出顯示模式
+                this.CMB_Scl_size_VIDEO1_Sdi.SelectedIndex = this.EncDec_Data.Sci[4].btScl_size[0];  //VIDEO1 SDI 更改輸出顯示模式
                 if (EncDec_Data.Sci[4].btScl_size[0] == 0)
                 {
                     this.CMB_Scl_size_VIDEO1_Sdi.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -415,7 +415,7 @@ namespace EvmeVio
                 #endregion
 
                 #region 修改 VIDEO-2 顯示模式
-                this.CMB_Scl_size_VIDEO2_Digtal.SelectedIndex = (int)this.EncDec_Data.Sci[5].btScl_size[1];  //VIDEO2 Digital 更改輸出顯示模式
+                this.CMB_Scl_size_VIDEO2_Digtal.SelectedIndex = this.EncDec_Data.Sci[5].btScl_size[1];  //VIDEO2 Digital 更改輸出顯示模式
                 if (EncDec_Data.Sci[5].btScl_size[1] == 0)
                 {
                     this.CMB_Scl_size_VIDEO2_Digtal.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -425,7 +425,7 @@ namespace EvmeVio
                 {
                     this.CMB_Scl_size_VIDEO2_Digtal.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                 }
-                this.CMB_Scl_size_VIDEO2_Sdi.SelectedIndex = (int)this.EncDec_Data.Sci[5].btScl_size[0];  //VIDEO2 SDI 更改輸出顯示模式
+                this.CMB_Scl_size_VIDEO2_Sdi.SelectedIndex = this.EncDec_Data.Sci[5].btScl_size[0];  //VIDEO2 SDI 更改輸出顯示模式
                 if (EncDec_Data.Sci[5].btScl_size[0] == 0)
                 {
                     this.CMB_Scl_size_VIDEO2_Sdi.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -501,7 +501,7 @@ namespace EvmeVio
                 }
                 // btS_NO uses the same indexing as btAuto_input_size: [0] for VGA1 and [1] for
                 // VGA2.
-                this.CMB_S_NO_VGA1.SelectedIndex = (int)this.EncDec_Data.btS_NO[0];
+                this.CMB_S_NO_VGA1.SelectedIndex = this.EncDec_Data.btS_NO[0];
                 if (EncDec_Data.btS_NO[0] == 0)
                 {
                     this.CMB_S_NO_VGA1.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -521,7 +521,7 @@ namespace EvmeVio
                     this.BTN_Auto_input_size_VGA2.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                     this.BTN_Auto_input_size_VGA2.Text = "しない";
                 }
-                this.CMB_S_NO_VGA2.SelectedIndex = (int)this.EncDec_Data.btS_NO[1];
+                this.CMB_S_NO_VGA2.SelectedIndex = this.EncDec_Data.btS_NO[1];
                 if (EncDec_Data.btS_NO[1] == 0)
                 {
                     this.CMB_S_NO_VGA2.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -536,7 +536,7 @@ namespace EvmeVio
                 #region Genie 調整
                 // The adjust block holds single values rather than per-input arrays. Its colour
                 // mappings match the corresponding blocks above except where noted.
-                this.CMB_Out_size_adjust.SelectedIndex = (int)this.EncDec_Data.btOut_size_adjust;  //輸出尺寸 
+                this.CMB_Out_size_adjust.SelectedIndex = this.EncDec_Data.btOut_size_adjust;  //輸出尺寸 
                 if (EncDec_Data.btOut_size_adjust == 0)
                 {
                     this.CMB_Out_size_adjust.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -574,7 +574,7 @@ namespace EvmeVio
                     this.BTN_Auto_input_size__adjust.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                     this.BTN_Auto_input_size__adjust.Text = "しない";
                 }
-                this.CMB_S_NO_adjust.SelectedIndex = (int)this.EncDec_Data.btS_NO_adjust;
+                this.CMB_S_NO_adjust.SelectedIndex = this.EncDec_Data.btS_NO_adjust;
                 if (EncDec_Data.btS_NO_adjust == 0)
                 {
                     this.CMB_S_NO_adjust.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -585,7 +585,7 @@ namespace EvmeVio
                 }
                 // Copied as is, with no colour applied.
                 this.LBL_GetResolution.Text = this.EncDec_Data.sGetResolution;
-                this.CMB_Slt_Input_adjust.SelectedIndex =(int)this.EncDec_Data.btSlt_Input_adjust;
+                this.CMB_Slt_Input_adjust.SelectedIndex = this.EncDec_Data.btSlt_Input_adjust;
                 if (EncDec_Data.btSlt_Input_adjust == 0)
                 {
                     this.CMB_Slt_Input_adjust.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -606,7 +606,7 @@ namespace EvmeVio
                     this.BTN_Scl_out_adjust.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
                     this.BTN_Scl_out_adjust.Text = "SDI";
                 }
-                this.CMB_Scl_size_adjust.SelectedIndex = (int)this.EncDec_Data.btScl_size_adjust;
+                this.CMB_Scl_size_adjust.SelectedIndex = this.EncDec_Data.btScl_size_adjust;
                 if (EncDec_Data.btScl_size_adjust == 0)
                 {
                     this.CMB_Scl_size_adjust.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
