@@ -749,16 +749,16 @@ namespace EvmeVio
 			this.TMR_Rcv.Tick += new EventHandler(this.TMR_Rcv_Tick);
 			this.AutoScaleMode = AutoScaleMode.None;
 			this.BackColor = Color.WhiteSmoke;
-			base.ClientSize = new Size(1350, 729);
-			base.Controls.Add(this.tabControl1);
-			base.Controls.Add(this.TAB_Control);
-			base.Controls.Add(this.MSP_Control);
-			base.Icon = (Icon)resources.GetObject("$this.Icon");
-			base.MaximizeBox = false;
-			base.Name = "FRM_Main";
-			base.StartPosition = FormStartPosition.CenterScreen;
+			this.ClientSize = new Size(1350, 729);
+			this.Controls.Add(this.tabControl1);
+			this.Controls.Add(this.TAB_Control);
+			this.Controls.Add(this.MSP_Control);
+			this.Icon = (Icon)resources.GetObject("$this.Icon");
+			this.MaximizeBox = false;
+			this.Name = "FRM_Main";
+			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "LAN設定ｺﾐｭﾆｹｰｼｮﾝﾂｰﾙ";
-			base.FormClosing += new FormClosingEventHandler(this.FRM_Main_FormClosing);
+			this.FormClosing += new FormClosingEventHandler(this.FRM_Main_FormClosing);
 			this.TAB_Control.ResumeLayout(false);
 			this.TAB_User1.ResumeLayout(false);
 			this.TAB_User1.PerformLayout();
@@ -808,8 +808,8 @@ namespace EvmeVio
 			this.tabPage2.ResumeLayout(false);
 			this.tabPage2.PerformLayout();
 			this.tabPage3.ResumeLayout(false);
-			base.ResumeLayout(false);
-			base.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 	}
 }
