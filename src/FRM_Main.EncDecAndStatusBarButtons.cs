@@ -164,7 +164,7 @@ namespace EvmeVio
             // NowBtn is updated before the name is checked, so it changes even for button names
             // the switch ignores.
             NowBtn = thisButton;
-            string SndData = thisButton.Name.ToString();
+            string SndData = thisButton.Name;
             /*データが格納されているAryを特定し、送受信を行う。*/
             try
             {
@@ -194,7 +194,7 @@ namespace EvmeVio
         {
             Button thisButton = (Button)sender;
             NowBtn = thisButton;
-            string SndData = thisButton.Name.ToString();
+            string SndData = thisButton.Name;
             /*データが格納されているAryを特定し、送受信を行う。*/
             try
             {
@@ -262,7 +262,7 @@ namespace EvmeVio
         {
             Button thisButton = (Button)sender;
             NowBtn = thisButton;
-            string SndData = thisButton.Name.ToString();
+            string SndData = thisButton.Name;
             /*データが格納されているAryを特定し、送受信を行う。*/
             try
             {
@@ -299,7 +299,7 @@ namespace EvmeVio
         {
             Button thisButton = (Button)sender;
             NowBtn = thisButton;
-            string SndData = thisButton.Name.ToString();
+            string SndData = thisButton.Name;
             /*データが格納されているAryを特定し、送受信を行う。*/
             try
             {

@@ -35,14 +35,6 @@ namespace EvmeVio
         
         #endregion
 
-        #region テキストボックス定義
-
-
-
-
-
-        #endregion
-
         //リンクコードから設定値をセット
         private void SetTextData()
         {

@@ -173,9 +173,7 @@ namespace EvmeVio
                 else if (NowSendCmd == "VGAREQ\r")
                 {
                     bool b_vgaflg = false;
-                    // Byte values of 'N', 'A', 'K', the same test the other branches write with
-                    // char casts.
-                    if (btCmd[0] == 0x4E && btCmd[1] == 0x41 && btCmd[2] == 0x4B)
+                    if (btCmd[0] == (byte)'N' && btCmd[1] == (byte)'A' && btCmd[2] == (byte)'K')
                     {
                         // A NAK is not an error here. It only means no VGA values came back, and
                         // the message below decides whether that matters for the button pressed.
