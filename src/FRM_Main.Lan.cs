@@ -217,10 +217,10 @@ namespace EvmeVio
         //トグルボタン
         private void BTN_SetDefault_Click(object sender, EventArgs e)
         {
-            Button button1 = (Button)sender;
+            Button thisButton = (Button)sender;
             try
             {
-                switch (button1.Name)
+                switch (thisButton.Name)
                 {
                     case "BTN_Protocol_0":
                     case "BTN_Protocol_1":
@@ -228,7 +228,7 @@ namespace EvmeVio
                     case "BTN_Protocol_3":
                     case "BTN_Protocol_4":
                     case "BTN_Protocol_5":
-                        int i = button1.Name[button1.Name.Length - 1] - '0';
+                        int i = thisButton.Name[thisButton.Name.Length - 1] - '0';
                         Set_Data.btprotocol_sel[i] = (byte)(Set_Data.btprotocol_sel[i] == 0 ? 1 : 0);
                         break;
                     case "BTN_Auto_increment":

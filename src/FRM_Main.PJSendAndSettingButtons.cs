@@ -406,9 +406,7 @@ namespace EvmeVio
             string rtn = ""; 
             try 
             { 
-                int len = 0; 
-                len = sBinary.Length; 
-                len = len / 2; 
+                int len = sBinary.Length / 2; 
                 byte[] bb = new byte[len]; 
                 for (int i = 0; i < len; i++) 
                 { 
@@ -594,12 +592,12 @@ namespace EvmeVio
         {
             // The cast sits outside the try, so a sender that is not a Button throws to the caller
             // instead of being ignored.
-            Button button1 = (Button)sender; ;
+            Button thisButton = (Button)sender;
             try
             {
                 // Dispatch goes by the control's Name, so each case label must match the designer
                 // name exactly. A renamed button silently falls through and changes nothing.
-                switch (button1.Name)
+                switch (thisButton.Name)
                 {
                     case "BTN_Pj_use":
                         // else-if is needed so one click flips the value once. With two separate
@@ -876,10 +874,10 @@ namespace EvmeVio
         /// </summary>
         private void BTN_Mente_Click(object sender, EventArgs e)
         {
-            Button button1 = (Button)sender; ;
+            Button thisButton = (Button)sender;
             try
             {
-                switch (button1.Name)
+                switch (thisButton.Name)
                 {
                     case "BTN_Pj_mode":
                         // Pj_mode cycles 0 → 1 → 2 → 0. The else-if chain stops it from advancing
@@ -917,10 +915,10 @@ namespace EvmeVio
         /// </summary>
         private void BTN_EncDecAdjust_Click(object sender, EventArgs e)
         {
-            Button button1 = (Button)sender; ;
+            Button thisButton = (Button)sender;
             try
             {
-                switch (button1.Name)
+                switch (thisButton.Name)
                 {
                     case "BTN_Out_format_adjust":
                         if (EncDec_Data.btOut_format_adjust == 0)
