@@ -9,7 +9,7 @@ namespace EvmeVio
 {
 	partial class FRM_Main
 	{
-		private void  InitializeComponentPart5()
+		private void InitializeComponentPart5()
         {
 			this.CMB_OutMuteOff.Name = "CMB_OutMuteOff";
 			this.CMB_OutMuteOff.Size = new System.Drawing.Size(121, 20);

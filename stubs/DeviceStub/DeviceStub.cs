@@ -1,6 +1,6 @@
 // Stand-in device: plays one or more LAN-attached video devices on 127.0.0.x so that the
 // settings tool can be run and tested without the real hardware. It answers the UDP search and
-// apply, and the TCP line commands of the tool's jobs, from records it keeps in memory.
+// apply, and the TCP line commands of the tool's pages, from records it keeps in memory.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
