@@ -55,6 +55,8 @@ public class UserTests
     {
         app.SearchAndChoose(2);
         app.SelectTab("TAB_Mente");
+        // blanked, so that the text below is the defaults' refresh and not what was shown before
+        app.Ui(() => app.Get<Button>("BTN_Pj_mode").Text = "");
         app.Click("BTN_Mente_Default");
         app.Box();
         app.Expect("BTN_Pj_mode", "1台制御");
